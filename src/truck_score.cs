@@ -35,7 +35,7 @@ public class truck_score : MonoBehaviour {
 		PlayerPrefs.SetInt("board", score);
 		
 		if(score < 1)
-			score = 13;
+			score = 14;
 		
 		if(score > 14)
 			score = 1;

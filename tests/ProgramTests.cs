@@ -16,7 +16,7 @@ public class ProgramTests {
 
 	[Fact]
 	public void Update_saves_then_wraps () {
-		Assert.Equal(13, Run(1, "-"));
+		Assert.Equal(14, Run(1, "-"));
 		Assert.Equal(0, PlayerPrefs.GetInt("board"));
 		Assert.Equal(1, Run(14, "+"));
 	}
